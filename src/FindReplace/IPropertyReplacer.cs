@@ -1,6 +1,5 @@
 using System.Windows;
 using Welbetor.IA.iPCS.Platform.View.Graphic.Builder.Common;
-using Welbetor.IA.iPCS.Platform.View.Graphic.Builder.Designer.Component.Properties;
 
 
 namespace Welbetor.IA.iPCS.Platform.View.Graphic.Builder.Module.FindReplace

@@ -1,6 +1,5 @@
 using Welbetor.IA.iPCS.Platform.View.Graphic.Builder.Designer;
 using System.Windows;
-using Welbetor.IA.iPCS.Platform.View.Graphic.Builder.Designer.Component.Properties;
 using Welbetor.IA.iPCS.Platform.View.Graphic.Builder.Common;
 
 

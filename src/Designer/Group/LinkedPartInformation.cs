@@ -224,7 +224,7 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.Builder.Module.Designer.Group
         }
 
         /// <summary>
-        /// Copy constructor for Clone; magnification and revision are not copied and stay 0.
+        /// Copy constructor for Clone; every field is copied, so a clone equals its original.
         /// Requires non-null name and dates, so an instance made by the parameterless constructor
         /// throws here.
         /// </summary>
@@ -237,6 +237,8 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.Builder.Module.Designer.Group
             this.modified = (string)original.modified.Clone();
             // The copy keeps the same LinkedPartId, so a clone refers to the same part.
             this.linkedPartId = original.linkedPartId; // Guid value type
+            this.magnification = original.magnification;
+            this.revision = original.revision;
         }
 
         #endregion

@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Welbetor.IA.iPCS.Platform.View.Graphic.Common.Exception
+{
+    /// <summary>
+    /// Base of the graphic system's own exceptions.
+    /// </summary>
+    [Serializable]
+    public class GraphicSystemException : System.Exception
+    {
+        public GraphicSystemException()
+        {
+        }
+
+        public GraphicSystemException(string msg) : base(msg)
+        {
+        }
+
+        public GraphicSystemException(string msg, System.Exception innerException) : base(msg, innerException)
+        {
+        }
+
+        protected GraphicSystemException(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+}
