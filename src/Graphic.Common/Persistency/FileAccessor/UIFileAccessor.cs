@@ -87,7 +87,7 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.Common.Persistency.FileAccessor
 
         private static Canvas Load(Stream stream)
         {
-            // Parsed from a copy, so the reader never closes or moves a stream that stays open.
+            // Parsed from a copy, so the XAML reader never closes a stream that stays open.
             var copy = new MemoryStream();
             stream.CopyTo(copy);
             copy.Position = 0;
