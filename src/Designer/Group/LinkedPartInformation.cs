@@ -40,8 +40,9 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.Builder.Module.Designer.Group
         #region Public property
 
         /// <summary>
-        /// Dates are stored as strings in this fixed format; a change here breaks reading dates
-        /// already saved in the old format.
+        /// Dates are stored as strings in this fixed format, written with the invariant culture so
+        /// that the separators stay as given; a change here breaks reading dates already saved in
+        /// the old format.
         /// </summary>
         static readonly string FORMAT_DATE = "dd/MM/yyyy HH:mm:ss";
 
@@ -112,7 +113,7 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.Builder.Module.Designer.Group
 
         public static string GetCurrentDate()
         {
-            return DateTime.UtcNow.ToString(FORMAT_DATE);   // Convert to UTC time
+            return DateTime.UtcNow.ToString(FORMAT_DATE, CultureInfo.InvariantCulture);   // Convert to UTC time
         }
 
         public string Name
@@ -251,12 +252,12 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.Builder.Module.Designer.Group
         /// </summary>
         public void UpdateModifiedDate(DateTime time)
         {
-            this.modified = time.ToString(LinkedPartInformation.FORMAT_DATE);
+            this.modified = time.ToString(LinkedPartInformation.FORMAT_DATE, CultureInfo.InvariantCulture);
         }
 
         public void UpdateCreationDate(DateTime time)
         {
-            this.created = time.ToString(LinkedPartInformation.FORMAT_DATE);
+            this.created = time.ToString(LinkedPartInformation.FORMAT_DATE, CultureInfo.InvariantCulture);
         }
 
 
