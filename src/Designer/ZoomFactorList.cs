@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System;
-using System.Windows.Media;
 
 
 
@@ -11,7 +10,7 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.Builder.Module.Designer
     /// </summary>
     public class ZoomFactorList
     {
-        private static List<Double> scaleList = new List<Double>(new DoubleCollection());
+        private static List<Double> scaleList = new List<Double>();
         private static Double maxScale = 30;
         private static Double minScale = 0.25;
 
