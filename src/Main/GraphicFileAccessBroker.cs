@@ -100,8 +100,7 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.Builder.Module.Main
                 share = FileShare.ReadWrite;
             }
 
-            IFileObject fileObj = accessor.Open(path.LocalPath, fileMode, access, share);
-            return fileObj;
+            return accessor.Open(path.LocalPath, fileMode, access, share);
         }
 
         public System.Windows.Controls.Canvas Read(System.Uri path)
