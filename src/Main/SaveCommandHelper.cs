@@ -11,7 +11,7 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.Builder.Module.Main
         /// </summary>
         public static IDesignerContainer GetContainer(IDesignerContainerService containerService, SaveCommandArgs cmd)
         {
-            var container = default(IDesignerContainer);
+            IDesignerContainer container = null;
             if (cmd != null)
                 container = cmd.Tag as IDesignerContainer;
 
